@@ -3,6 +3,10 @@ using UnityEngine;
 [System.SerializableAttribute()]
 public partial class AdmobBanner : UnityEngine.MonoBehaviour {
     
+    public string publisherId;
+    public int refreshRate;
+    public string testDevice;
+    
     /// <summary>
     /// Unity constructs MonoBehaviours itself, so these defaults apply before serialized Inspector
     /// values overwrite them.
