@@ -13,10 +13,10 @@ public class EnemyScript : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Int overload excludes the max, so a is 1, 2 or 3.
-		int a = Random.Range (1, 4);
+		// Int overload excludes the max, so enemyType is 1, 2 or 3.
+		int enemyType = Random.Range (1, 4);
 		Animator anim = gameObject.GetComponent<Animator> ();
-		anim.SetInteger ("EnemyType", a);
+		anim.SetInteger ("EnemyType", enemyType);
 	}
 	
 	// Update is called once per frame
